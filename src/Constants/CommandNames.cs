@@ -1,0 +1,8 @@
+using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
+
+namespace LANNOLOR.Amelia.WDEditors.Interface.Constants
+{
+    public class CommandNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
+
+namespace LANNOLOR.Amelia.WDEditors.Interface.Constants
+{
+    public class EventTopicNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.EventTopicNames
+    {
+        public const string WdEditorViewsActive = "topic://WDEditors/WdEditorViewsActive";
+    }
+}
