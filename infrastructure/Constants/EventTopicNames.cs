@@ -1,0 +1,6 @@
+namespace LANNOLOR.Amelia.Infrastructure.Interface.Constants
+{
+    public class EventTopicNames
+    {
+    }
+}
