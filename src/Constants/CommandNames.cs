@@ -1,5 +1,3 @@
-using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
-
 namespace LANNOLOR.Amelia.WDEditors.Interface.Constants
 {
     public class CommandNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames
